@@ -1,0 +1,7 @@
+namespace WhereAreWe
+{
+    public class Item
+    {
+        public string Name;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WhereAreWe
+{
+    public class Monster
+    {
+        public string Name;
+    }
+}

@@ -1,0 +1,6 @@
+namespace WhereAreWe
+{
+    public class Ultima1CharacterOffsets : UltimaCharacterOffsets
+    {
+    }
+}

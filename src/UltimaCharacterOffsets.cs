@@ -1,0 +1,6 @@
+namespace WhereAreWe
+{
+    public class UltimaCharacterOffsets
+    {
+    }
+}
