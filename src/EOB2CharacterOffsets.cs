@@ -27,7 +27,7 @@ namespace WhereAreWe
         public override int Spells { get => 0x39; }
 
         public override int SpellsLength { get => 0x40; }
-        public override int LevelLength { get => 0x01; }
+        public override int LevelLength { get => 0x03; }
 
         public override int Food { get => 0x25; }
         public override int Portrait { get => 0x24; }

@@ -17,7 +17,7 @@ namespace WhereAreWe
         public virtual int Food { get => 0x23; }
 
         public virtual int Level { get => 0x24; }
-        public virtual int LevelLength { get => 0x01; }
+        public virtual int LevelLength { get => 0x03; }
 
         public virtual int Experience { get => 0x27; }
         public virtual int ExperienceLength { get => 0x0C; }

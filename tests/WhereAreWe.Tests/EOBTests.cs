@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace WhereAreWe.Tests
@@ -47,8 +48,9 @@ namespace WhereAreWe.Tests
         [Fact]
         public void HeroRecordsOfBothGamesAreRead()
         {
-            // The same hero: 35 of 40 hit points, class 2, race 4.
+            // The same hero: 35 of 40 hit points, class 2, race 4, multi-class at levels 5, 4 and 3.
             byte[] eob1 = new byte[0x100];
+            new byte[] { 5, 4, 3 }.CopyTo(eob1, 0x24);
             eob1[0x1B] = 35;
             eob1[0x1C] = 40;
             eob1[0x1F] = 4;
@@ -59,6 +61,7 @@ namespace WhereAreWe.Tests
             BitConverter.GetBytes((short)40).CopyTo(eob2, 0x1D);
             eob2[0x21] = 4;
             eob2[0x22] = 2;
+            new byte[] { 5, 4, 3 }.CopyTo(eob2, 0x26);
 
             EOBCharacterOffsets first = EOB.Offsets;
             EOBCharacterOffsets second = new EOB2CharacterOffsets();
@@ -68,6 +71,8 @@ namespace WhereAreWe.Tests
             Assert.Equal(new[] { 35, 40, 2, 4 },
                 new int[] { BitConverter.ToInt16(eob2, second.CurrentHP), BitConverter.ToInt16(eob2, second.MaxHP),
                     eob2[second.Class], eob2[second.Race] });
+            Assert.Equal(new byte[] { 5, 4, 3 }, eob1.Skip(first.Level).Take(first.LevelLength));
+            Assert.Equal(new byte[] { 5, 4, 3 }, eob2.Skip(second.Level).Take(second.LevelLength));
         }
     }
 }
