@@ -8,18 +8,18 @@ namespace WhereAreWe
         /// <summary>
         /// The first read builds the whole spell list through SpellList.
         /// </summary>
-        public static System.Collections.Generic.List<UltimaSpell> Spells {
+        public static List<UltimaSpell> Spells {
             get{ return SpellList.Value.Spells; }
         }
         /// <summary>
         /// Each Lazy builds its data on the first Value read, only once even across threads.
         /// </summary>
-        public static System.Lazy<Ultima1Locations> SpotsUltima1 = new System.Lazy<Ultima1Locations>();
-        public static System.Lazy<UltimaSpellList> SpellList = new System.Lazy<UltimaSpellList>();
+        public static Lazy<Ultima1Locations> SpotsUltima1 = new Lazy<Ultima1Locations>();
+        public static Lazy<UltimaSpellList> SpellList = new Lazy<UltimaSpellList>();
         public static Ultima1CharacterOffsets Offsets = new Ultima1CharacterOffsets();
-        public static System.Lazy<Ultima1Memory> MemoryData = new System.Lazy<Ultima1Memory>();
-        public static System.Lazy<Ultima1MonsterList> MonsterList = new System.Lazy<Ultima1MonsterList>();
-        public static System.Lazy<Ultima1ItemList> ItemList = new System.Lazy<Ultima1ItemList>();
+        public static Lazy<Ultima1Memory> MemoryData = new Lazy<Ultima1Memory>();
+        public static Lazy<Ultima1MonsterList> MonsterList = new Lazy<Ultima1MonsterList>();
+        public static Lazy<Ultima1ItemList> ItemList = new Lazy<Ultima1ItemList>();
 
         public static Ultima1Memory Memory { get { return MemoryData.Value; } }
 
